@@ -1,0 +1,9 @@
+namespace InterfaceExample
+{
+    public class CanonDriver : IPrintable
+    {
+        public void Print(object document)
+        {
+        }
+    }
+}

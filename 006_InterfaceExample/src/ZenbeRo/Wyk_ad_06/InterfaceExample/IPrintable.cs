@@ -1,0 +1,7 @@
+namespace InterfaceExample
+{
+    interface IPrintable
+    {
+        void Print(object document);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace app08
+{
+    class NumberTest
+    {
+        /*
+         * Read user input as a number
+         */
+        public static void Main()
+        {
+            String n = Console.ReadLine();
+            try
+            {
+                int number = Int32.Parse(n);
+                Console.WriteLine("The number entered: " + number);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("Invalid user input");
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Windows.Controls;
+namespace SimpleDraw
+{
+    public class SimpleRectangle : IShape
+    {
+        private double x1, y1; // one corner
+        private double x2, y2; // corner diagonally opposite x1, y1
+
+        // More efficient just to store the coordinates instead of a separate Rectangle
+        public SimpleRectangle(double x1, double y1, double x2, double y2)
+        {
+            this.x1 = x1;
+            this.y1 = y1;
+            this.x2 = x2;
+            this.y2 = y2;
+        }
+
+        public void Draw(Grid grid)
+        {
+            System.Windows.Shapes.Rectangle myRectangle = new System.Windows.Shapes.Rectangle();
+            double draw1, draw2;
+
+            if (x1 < x2)
+            {
+                draw1 = x1;
+            }
+            else draw1 = x2;
+
+            if (y1 < y2)
+            {
+                draw2 = y1;
+            }
+            else draw2 = y2;
+
+            myRectangle.Margin = new System.Windows.Thickness(draw1, draw2, 0, 0);
+            myRectangle.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+            myRectangle.VerticalAlignment = System.Windows.VerticalAlignment.Top;
+
+            myRectangle.Stroke = System.Windows.Media.Brushes.Red;
+            myRectangle.Width = Math.Abs(x2 - x1);
+            myRectangle.Height = Math.Abs(y2 - y1);
+
+            System.Windows.Controls.Canvas.SetLeft(myRectangle, draw1);
+            System.Windows.Controls.Canvas.SetTop(myRectangle, draw2);
+
+            myRectangle.StrokeThickness = 2;
+
+            grid.Children.Add(myRectangle);
+        }
+    }
+}
