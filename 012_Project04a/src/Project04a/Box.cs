@@ -1,23 +1,15 @@
-namespace Project1
+namespace Project04a
 {
-    public class Chair
+    public class Box
     {
-
-    }
-}
-
-
-namespace Project2
-{
-    public class Chair
-    {
-
-    }
-}
-
-namespace MyCompany
-{
-    class Person
-    {
+        int Length;
+        int Width;
+        int Height;
+        public Box(int length, int width, int height)
+        {
+            Length = length;
+            Width = width;
+            Height = height;
+        }
     }
 }

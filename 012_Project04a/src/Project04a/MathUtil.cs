@@ -1,15 +1,26 @@
+using System;
+
 namespace Project04a
 {
-    public class Box
+    class MathUtil
     {
-        int Length;
-        int Width;
-        int Height;
-        public Box(int length, int width, int height)
+       const int NumberOfMonths = 12;
+        
+        public void Test()
         {
-            Length = length;
-            Width = width;
-            Height = height;
+            int num = 10;
+            Console.WriteLine(NumberOfMonths);
         }
-    }
+
+        private static int Main()
+        {
+            MathUtil mUtil = new MathUtil();
+            mUtil.Test();
+            Console.WriteLine(3.0f);
+            
+            Console.Read();
+
+            return 0;
+        }
+    }   
 }
