@@ -16,22 +16,22 @@ namespace BinaryWriterExample
             //open and create a file steam object with the path
             FileStream fs = File.OpenWrite(path);
             //open and create a binary writer file handle
-            BinaryWriter br = new BinaryWriter(fs);
+            BinaryWriter writer = new BinaryWriter(fs);
             //use a for loop to write 10 random numbers to the file
             try
             {
                 for (int i = 0; i < 10; i++)
                 {
                     //use .Write() to write data in the correct 
-                    br.Write(rnd.Next(0, 100));
+                    writer.Write(rnd.Next(0, 100));
                 }
             }
             //after try code
             finally
             {
                 //close the file
-                if(br !=null)
-                    br.Dispose();
+                if(writer !=null)
+                    writer.Dispose();
             }
 
             //open and create a file steam object with the path
