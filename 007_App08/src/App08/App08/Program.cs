@@ -7,8 +7,8 @@ namespace App08
     {
         static void Main(string[] args)
         {
-            NumberDoubler number = new NumberDoubler();
-            number.Test();
+            NumberDoubler doubler = new NumberDoubler();
+            doubler.Test();
             Console.ReadKey();
         }
     }
