@@ -19,21 +19,21 @@ namespace SimpleDraw
         public void Draw(Grid grid)
         {
             System.Windows.Shapes.Rectangle myRectangle = new System.Windows.Shapes.Rectangle();
-            double draw1, draw2;
+            double drawX, drawY;
 
             if (x1 < x2)
             {
-                draw1 = x1;
+                drawX = x1;
             }
-            else draw1 = x2;
+            else drawX = x2;
 
             if (y1 < y2)
             {
-                draw2 = y1;
+                drawY = y1;
             }
-            else draw2 = y2;
+            else drawY = y2;
 
-            myRectangle.Margin = new System.Windows.Thickness(draw1, draw2, 0, 0);
+            myRectangle.Margin = new System.Windows.Thickness(drawX, drawY, 0, 0);
             myRectangle.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
             myRectangle.VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
@@ -41,8 +41,8 @@ namespace SimpleDraw
             myRectangle.Width = Math.Abs(x2 - x1);
             myRectangle.Height = Math.Abs(y2 - y1);
 
-            System.Windows.Controls.Canvas.SetLeft(myRectangle, draw1);
-            System.Windows.Controls.Canvas.SetTop(myRectangle, draw2);
+            System.Windows.Controls.Canvas.SetLeft(myRectangle, drawX);
+            System.Windows.Controls.Canvas.SetTop(myRectangle, drawY);
 
             myRectangle.StrokeThickness = 2;
 
