@@ -15,7 +15,7 @@ namespace app08
                 int number = Int32.Parse(n);
                 Console.WriteLine("The number entered: " + number);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 Console.WriteLine("Invalid user input");
             }

@@ -12,7 +12,7 @@ namespace app09
                 int x = int.Parse(inputValues);
                 Console.WriteLine("The number entered: " + x);
             }
-            catch(FormatException err)
+            catch(FormatException)
             {
                 Console.WriteLine("Invalid user input");
             }

@@ -8,7 +8,6 @@ namespace Project04a
         
         public void Test()
         {
-            int num = 10;
             Console.WriteLine(NumberOfMonths);
         }
 
